@@ -13,7 +13,7 @@ public class Object {
 		copy.components.ForEach(component => component.gameObject = copy);
 		return (T)copy.components.Find(component => component is T);
 	}
-	public static void Destroy(Object target) => ((GameObject)target).components.Clear();
+	public static void Destroy(GameObject target) => target.components.Clear();
 }
 
 public class GameObject : Object {
